@@ -1,4 +1,4 @@
-using BRAVIVEX.Classes;
+using GD35C.Forms;
 
 namespace BRAVIVEX.Forms
 {

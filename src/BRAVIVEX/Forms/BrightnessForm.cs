@@ -1,4 +1,5 @@
-using BRAVIVEX.Classes;
+using GD35C;
+using GD35C.Forms;
 using System;
 using System.ComponentModel;
 using System.Drawing;

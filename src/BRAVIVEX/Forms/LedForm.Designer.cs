@@ -1,4 +1,4 @@
-namespace BRAVIVEX.Forms
+namespace GD35C.Forms
 {
     partial class LedForm
     {

@@ -1,4 +1,3 @@
-using GD35C.Nevis9xx0_Interface;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

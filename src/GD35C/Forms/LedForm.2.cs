@@ -1,9 +1,6 @@
-using GD35C.LowCharts;
 using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
-using static GD35C.SerialPortReadWrite;
-using static GD35C.SerialPortReadWriteBinary;
 
 namespace GD35C.Forms
 {

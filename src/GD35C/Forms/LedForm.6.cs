@@ -1,4 +1,3 @@
-using GD35C.FixedClasses;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
