@@ -499,7 +499,7 @@ namespace GD35C
       varConfig[GlobalVariables.SLM_5_ON_RPM_5] = 5250;
       varConfig[GlobalVariables.SLM_5_ON_RPM_6] = 5300;
       varConfig[GlobalVariables.SLM_5_ON_RPM_7] = 5350;
-      varConfig[GlobalVariables.SLM_5_ON_RPM_8] = 5000;
+      varConfig[GlobalVariables.SLM_5_ON_RPM_8] = 5400;
       varConfig[GlobalVariables.SLM_5_OFF_RPM] = 0; 
       varConfig[GlobalVariables.SLM_5_OFF_RPM_1] = 0;
       varConfig[GlobalVariables.SLM_5_OFF_RPM_2] = 0;
@@ -1087,7 +1087,7 @@ public static int BUTTON_DIAG = 392;
 public static int SPARE_0 = 393;
 public static int SPARE_1 = 394;
 public static int SPARE_2 = 395;
-public static int SPARE_3 = 395;
+public static int SPARE_3 = 396;
 public static int SPARE_4 = 397;
 public static int SPARE_5 = 398;
 public static int SPARE_6 = 399;

@@ -52,6 +52,9 @@ namespace GD35C.Tests
             Assert.Equal(2102u, GlobalVariables.ReadVarConfig(GlobalVariables.POWER_VOLT_DIAG_MIN));
             Assert.Equal(0u, GlobalVariables.ReadVarConfig(GlobalVariables.SPARE_1));
             Assert.Equal(0u, GlobalVariables.ReadVarConfig(GlobalVariables.SPARE_26));
+            Assert.Equal(0u, GlobalVariables.ReadVarConfig(396));
+            Assert.Equal(5350u, GlobalVariables.ReadVarConfig(GlobalVariables.SLM_5_ON_RPM_7));
+            Assert.Equal(5400u, GlobalVariables.ReadVarConfig(GlobalVariables.SLM_5_ON_RPM_8));
             // SPARE_0 and SPARE_27 onwards are not named by the defaults and keep what they held.
             Assert.Equal(12345u, GlobalVariables.ReadVarConfig(GlobalVariables.SPARE_27));
         }

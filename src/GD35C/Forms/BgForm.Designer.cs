@@ -94,7 +94,7 @@ namespace GD35C.Forms
             }
             catch
             {
-                textBox.Text = GlobalVariables.ReadVarConfig(index).ToString();
+                textBox.Text = GlobalVariables.ReadVarConfig(index + (int)GlobalVariables.gearBg).ToString();
             }
             finally
             {

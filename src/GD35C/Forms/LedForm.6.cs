@@ -115,8 +115,8 @@ namespace GD35C.Forms
             catch
             {
                 // On any parse failure (empty, non-digit or beyond uint range) the text reverts to
-                // the value at the base index, i.e. gear 0, not the selected gear's slot.
-                textBox.Text = GlobalVariables.ReadVarConfig(index).ToString();
+                // the value of the selected gear's slot.
+                textBox.Text = GlobalVariables.ReadVarConfig(index + (int)GlobalVariables.gearSlm).ToString();
             }
             finally
             {
