@@ -28,6 +28,11 @@ namespace GD35C.Forms
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.portComboBox = new System.Windows.Forms.ComboBox();
+            this.connectGdButton = new GD35C.Forms.GDButton();
+            this.statusLabel = new System.Windows.Forms.Label();
+            this.linkTimer = new System.Windows.Forms.Timer(this.components);
             this.menuPanel = new System.Windows.Forms.Panel();
             this.formPanel = new System.Windows.Forms.Panel();
             this.styleGdButton = new GD35C.Forms.GDButton();
@@ -208,6 +213,49 @@ namespace GD35C.Forms
             this.brightnessGdButton.UseVisualStyleBackColor = false;
             this.brightnessGdButton.Click += new System.EventHandler(this.brightnessGdButton_Click);
             // 
+            // portComboBox
+            // 
+            this.portComboBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
+            this.portComboBox.Location = new System.Drawing.Point(160, 9);
+            this.portComboBox.Name = "portComboBox";
+            this.portComboBox.Size = new System.Drawing.Size(220, 24);
+            this.portComboBox.TabIndex = 2;
+            // 
+            // connectGdButton
+            // 
+            this.connectGdButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(50)))), ((int)(((byte)(50)))));
+            this.connectGdButton.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(50)))), ((int)(((byte)(50)))));
+            this.connectGdButton.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(6)))));
+            this.connectGdButton.BorderRadius = 10;
+            this.connectGdButton.BorderSize = 1;
+            this.connectGdButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.connectGdButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
+            this.connectGdButton.ForeColor = System.Drawing.Color.White;
+            this.connectGdButton.Location = new System.Drawing.Point(390, 5);
+            this.connectGdButton.Name = "connectGdButton";
+            this.connectGdButton.Size = new System.Drawing.Size(120, 32);
+            this.connectGdButton.TabIndex = 3;
+            this.connectGdButton.Text = "Connect";
+            this.connectGdButton.TextColor = System.Drawing.Color.White;
+            this.connectGdButton.UseVisualStyleBackColor = false;
+            this.connectGdButton.Click += new System.EventHandler(this.connectGdButton_Click);
+            // 
+            // statusLabel
+            // 
+            this.statusLabel.AutoSize = true;
+            this.statusLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
+            this.statusLabel.ForeColor = System.Drawing.Color.White;
+            this.statusLabel.Location = new System.Drawing.Point(525, 12);
+            this.statusLabel.Name = "statusLabel";
+            this.statusLabel.TabIndex = 4;
+            this.statusLabel.Text = "Not connected";
+            // 
+            // linkTimer
+            // 
+            this.linkTimer.Enabled = true;
+            this.linkTimer.Interval = 200;
+            this.linkTimer.Tick += new System.EventHandler(this.linkTimer_Tick);
+            // 
             // formPanel
             // 
             this.formPanel.Location = new System.Drawing.Point(150, 40);
@@ -221,6 +269,9 @@ namespace GD35C.Forms
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(32)))), ((int)(((byte)(32)))));
             this.ClientSize = new System.Drawing.Size(990, 592);
+            this.Controls.Add(this.portComboBox);
+            this.Controls.Add(this.connectGdButton);
+            this.Controls.Add(this.statusLabel);
             this.Controls.Add(this.formPanel);
             this.Controls.Add(this.menuPanel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -230,11 +281,16 @@ namespace GD35C.Forms
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
             this.menuPanel.ResumeLayout(false);
             this.ResumeLayout(false);
+            this.PerformLayout();
 
         }
 
         #endregion
 
+        private System.Windows.Forms.ComboBox portComboBox;
+        private GDButton connectGdButton;
+        private System.Windows.Forms.Label statusLabel;
+        private System.Windows.Forms.Timer linkTimer;
         private System.Windows.Forms.Panel menuPanel;
         private System.Windows.Forms.Panel formPanel;
         private GDButton styleGdButton;

@@ -1,4 +1,5 @@
 using System;
+using System.IO.Ports;
 using System.Windows.Forms;
 using BRAVIVEX.Forms;
 
@@ -12,6 +13,37 @@ namespace GD35C.Forms
         {
             InitializeComponent();
             Text = GlobalVariables.configName;
+            portComboBox.Items.AddRange(SerialPort.GetPortNames());
+        }
+
+        private void connectGdButton_Click(object sender, EventArgs e)
+        {
+            if (SerialPortReadWrite.IsRunning)
+            {
+                SerialPortReadWrite.Disconnect();
+            }
+            else
+            {
+                try
+                {
+                    SerialPortReadWrite.Connect(portComboBox.Text);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Connect");
+                }
+            }
+            linkTimer_Tick(sender, e);
+        }
+
+        /// <summary>
+        /// Shows the link's state: the status follows deviceConnected, and the button offers to
+        /// stop a link that runs.
+        /// </summary>
+        private void linkTimer_Tick(object sender, EventArgs e)
+        {
+            statusLabel.Text = GlobalVariables.deviceConnected ? "Connected" : "Not connected";
+            connectGdButton.Text = SerialPortReadWrite.IsRunning ? "Disconnect" : "Connect";
         }
 
         /// <summary>
@@ -71,6 +103,7 @@ namespace GD35C.Forms
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            SerialPortReadWrite.Disconnect();
             CloseScreen();
         }
 
