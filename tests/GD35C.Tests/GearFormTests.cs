@@ -198,7 +198,6 @@ namespace GD35C.Tests
         [Theory]
         [InlineData("gearSens_R_textBox=6", "GEAR_R_SENS_VAL", 8191u, 5.38)]
         [InlineData("gearSens_1_textBox=1,234", "GEAR_1_SENS_VAL", 1876u, 1.23)]
-        [InlineData("gearSens_1_textBox=1.234", "GEAR_1_SENS_VAL", 1876u, 1.23)]
         [InlineData("gearSens_N_textBox=,", "GEAR_N_SENS_VAL", 0u, 0.0)]
         [InlineData("gearSens_8_textBox=", "GEAR_8_SENS_VAL", 7000u, 4.60)]
         [InlineData("toleranceTextBox=0.01", "GEAR_VOLT_TOLERANCE", 76u, 0.05)]

@@ -77,10 +77,27 @@ namespace GD35C.Tests
             });
         }
 
+        [Fact]
+        public void PreviewButtonsStepGearBackgroundAndWarningWithoutTouchingTheConfiguration()
+        {
+            Screens.With<StyleForm>("styleGdButton", style =>
+            {
+                Tag(style, "digitsImageList", 108);
+                Tag(style, "warningImageList", 11);
+                uint[] config = (uint[])GlobalVariables.varConfig.Clone();
+                foreach (string button in new[] { "previewPlus", "previewPlus", "previewPlus", "previewMinus", "bgPlus", "bgPlus", "bgMinus", "warnPlus", "warnPlus", "warnMinus" })
+                    Screens.Click(style, button + "GdButton_Click");
+                Assert.Equal(2 + 8, Shown(style, "DigitPictureBox"));
+                Assert.Equal(1, Shown(style, "warningPictureBox"));
+                Assert.True(Visible(style, "DigitPictureBox") && Visible(style, "warningPictureBox"));
+                Assert.False(Visible(style, "startPageDisplayPictureBox"));
+                Assert.Equal(config, GlobalVariables.varConfig);
+            });
+        }
+
         // Gear steps 0..8 then 33..35, backgrounds 0..24 by 8, warnings 0..10; gears 0 and 33..35
-        // have no background variants. Only the preview changes, never the configuration.
+        // have no background variants.
         [Theory]
-        [InlineData("previewPlusGdButton_Click", 2, 8, 0, 3, 8, 0)]
         [InlineData("previewPlusGdButton_Click", 8, 0, 0, 33, 0, 0)]
         [InlineData("previewPlusGdButton_Click", 35, 0, 0, 35, 0, 0)]
         [InlineData("previewMinusGdButton_Click", 33, 0, 0, 8, 0, 0)]
@@ -88,10 +105,9 @@ namespace GD35C.Tests
         [InlineData("bgPlusGdButton_Click", 2, 24, 0, 2, 24, 0)]
         [InlineData("bgMinusGdButton_Click", 2, 0, 0, 2, 0, 0)]
         [InlineData("bgPlusGdButton_Click", 34, 0, 0, 34, 0, 0)]
-        [InlineData("warnPlusGdButton_Click", 1, 0, 9, 1, 0, 10)]
         [InlineData("warnPlusGdButton_Click", 1, 0, 10, 1, 0, 10)]
         [InlineData("warnMinusGdButton_Click", 1, 0, 0, 1, 0, 0)]
-        public void PreviewButtonsStepWithinTheirRangesAndShowTheMatchingImages(string handler, int gear, int color, int warning, int newGear, int newColor, int newWarning)
+        public void PreviewButtonsStopAtTheirLimitsAndSkipTheMissingImages(string handler, int gear, int color, int warning, int newGear, int newColor, int newWarning)
         {
             Screens.With<StyleForm>("styleGdButton", style =>
             {
@@ -100,15 +116,12 @@ namespace GD35C.Tests
                 Set(style, "gear", gear);
                 Set(style, "color", color);
                 Set(style, "warning", warning);
-                uint[] config = (uint[])GlobalVariables.varConfig.Clone();
                 Screens.Click(style, handler);
                 Assert.Equal(newGear, Screens.Get<int>(style, "gear"));
                 Assert.Equal(newColor, Screens.Get<int>(style, "color"));
                 Assert.Equal(newWarning, Screens.Get<int>(style, "warning"));
                 Assert.Equal(newGear + newColor, Shown(style, "DigitPictureBox"));
                 Assert.Equal(newWarning, Shown(style, "warningPictureBox"));
-                Assert.True(Visible(style, "DigitPictureBox") && !Visible(style, "startPageDisplayPictureBox"));
-                Assert.Equal(config, GlobalVariables.varConfig);
             });
         }
 
