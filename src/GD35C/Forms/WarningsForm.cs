@@ -90,8 +90,8 @@ namespace GD35C.Forms
                 DisableButton(buttonGdButton);
             }
 
-            // Runs after the enable/disable pass. Writing the voltages resets every box's
-            // ForeColor to white, including read-only ones that were just set to black.
+            // Runs after the enable/disable pass. Writing the voltages resets the ForeColor of
+            // editable boxes to white and leaves read-only ones black.
             FillWarningVoltages();
         }
 
@@ -196,7 +196,8 @@ namespace GD35C.Forms
         /// <summary>
         /// Inverse of the sensor conversion. The value is scaled to hundredths of a volt with
         /// integer division, which truncates. For example, 3800 * 10 / 152 = 250, shown as "2.50".
-        /// Resetting ForeColor to white clears the green pending-edit color.
+        /// Resetting ForeColor to white clears the green pending-edit color; read-only boxes keep
+        /// their black.
         /// </summary>
         private void WriteSensorVoltageTextBox(System.Windows.Forms.TextBox textBox, UInt32 value)
         {
@@ -206,7 +207,10 @@ namespace GD35C.Forms
             
             //write voltage
             textBox.Text = dataDouble.ToString("0.00");
-            textBox.ForeColor = Color.White;
+            if(!textBox.ReadOnly)
+            {
+                textBox.ForeColor = Color.White;
+            }
         }
 
         /// <summary>
@@ -221,7 +225,10 @@ namespace GD35C.Forms
             
             //write voltage
             textBox.Text = dataDouble.ToString("0.00");
-            textBox.ForeColor = Color.White;
+            if(!textBox.ReadOnly)
+            {
+                textBox.ForeColor = Color.White;
+            }
         }
         
         private void EnableButton(GDButton button)
