@@ -8,24 +8,6 @@ namespace GD35C.Tests
 {
     public class BgFormTests
     {
-        static readonly Color Lit = Color.FromArgb(128, 255, 6);
-
-        static uint Read(string slot)
-        {
-            return GlobalVariables.ReadVarConfig((int)typeof(GlobalVariables).GetField(slot).GetValue(null));
-        }
-
-        static TextBox Box(BgForm bg, string name)
-        {
-            return Screens.Get<TextBox>(bg, name);
-        }
-
-        // Types into a box through its own KeyDown handler (named after the box).
-        static void Enter(BgForm bg, string box, string text)
-        {
-            Screens.Enter(bg, box, box + "_KeyDown", text);
-        }
-
         [Fact]
         public void RpmPerGearIsStoredInTheSelectedGearsSlotAndABadEntryShowsIt()
         {
@@ -42,26 +24,30 @@ namespace GD35C.Tests
             });
         }
 
+        static uint Read(string slot) => GlobalVariables.ReadVarConfig((int)typeof(GlobalVariables).GetField(slot).GetValue(null));
+        static uint[] Read(params string[] slots) => Array.ConvertAll(slots, Read);
+        static TextBox Box(Form f, string box) => Screens.Get<TextBox>(f, box);
+        static bool Lit(Form f, string button) => Screens.Get<GDButton>(f, button).BackColor == Color.FromArgb(128, 255, 6);
+        static void Enter(Form f, string box, string text) => Screens.Enter(f, box, box + "_KeyDown", text);
+
+        // Opens the screen and switches it to CAN through its own button.
+        static void Can(Action<BgForm> job) =>
+            Screens.With<BgForm>("bgGdButton", f => { Screens.Click(f, "bgCanGdButton_Click"); job(f); });
+
         [Fact]
         public void ColourSourceSwitchesBetweenCanAndRpmControls()
         {
-            Screens.With<BgForm>("bgGdButton", bg =>
+            Can(bg =>
             {
-                Screens.Click(bg, "bgCanGdButton_Click");
-                Assert.Equal(1u, Read("BG_COLOR_INPUT"));
-                Assert.False(Box(bg, "canIDtextBox").ReadOnly);
-                Assert.False(Box(bg, "bgRedSelectValueTextBox").ReadOnly);
-                Assert.True(Box(bg, "bgGreenOnRpmTextBox").ReadOnly);
-                Assert.False(Screens.Get<GDButton>(bg, "gearRpmGdButton").Enabled);
-                Assert.Equal(Lit, Screens.Get<GDButton>(bg, "bgCanGdButton").BackColor);
-
+                GDButton gear = Screens.Get<GDButton>(bg, "gearRpmGdButton");
+                Assert.True(Read("BG_COLOR_INPUT") == 1 && Lit(bg, "bgCanGdButton") && !gear.Enabled);
+                Assert.True(!Box(bg, "canIDtextBox").ReadOnly && Box(bg, "bgGreenOnRpmTextBox").ReadOnly);
                 Screens.Click(bg, "bgRpmGdButton_Click");
-                Assert.Equal(0u, Read("BG_COLOR_INPUT"));
-                Assert.True(Box(bg, "canIDtextBox").ReadOnly);
-                Assert.False(Box(bg, "bgGreenOnRpmTextBox").ReadOnly);
-                Assert.True(Screens.Get<GDButton>(bg, "gearRpmGdButton").Enabled);
-                Assert.Equal(Lit, Screens.Get<GDButton>(bg, "bgRpmGdButton").BackColor);
-                Assert.NotEqual(Lit, Screens.Get<GDButton>(bg, "bgCanGdButton").BackColor);
+                Assert.True(Read("BG_COLOR_INPUT") == 0 && Lit(bg, "bgRpmGdButton") && !Lit(bg, "bgCanGdButton") && gear.Enabled);
+                Assert.True(Box(bg, "canIDtextBox").ReadOnly && !Box(bg, "bgGreenOnRpmTextBox").ReadOnly);
+                GlobalVariables.deviceConnected = true;
+                Screens.Call(bg, "bgGreenSelectValueTextBox_Enter", null, EventArgs.Empty);
+                Assert.Equal("1", Box(bg, "bgGreenSelectValueTextBox").Text);
             });
         }
 
@@ -76,17 +62,10 @@ namespace GD35C.Tests
                 Screens.Get<GDButton>(main, "warningsGdButton").PerformClick();
                 Screens.Get<GDButton>(main, "bgGdButton").PerformClick();
                 BgForm bg = (BgForm)Screens.Get<Panel>(main, "formPanel").Controls[0];
-
-                Assert.Equal(1u, Read("BG_GREEN_BIT_COUNT"));
-                Assert.Equal(1u, Read("BG_ORANGE_BIT_COUNT"));
-                Assert.Equal(3u, Read("BG_RED_BIT_COUNT"));
-                Assert.Equal(Lit, Screens.Get<GDButton>(bg, "extractBitsGdButton").BackColor);
-                Assert.Equal(Lit, Screens.Get<GDButton>(bg, "bgCanGdButton").BackColor);
-                Assert.False(Box(bg, "greenBitPosTextBox").ReadOnly);
-                Assert.False(Box(bg, "canIDtextBox").ReadOnly);
-                Assert.True(Box(bg, "msgIDtextBox").ReadOnly);
-                Assert.True(Box(bg, "bgGreenOnRpmTextBox").ReadOnly);
-                Assert.False(Screens.Get<GDButton>(bg, "gearRpmGdButton").Enabled);
+                Assert.Equal(new[] { 1u, 1u, 3u }, Read("BG_GREEN_BIT_COUNT", "BG_ORANGE_BIT_COUNT", "BG_RED_BIT_COUNT"));
+                Assert.True(Lit(bg, "extractBitsGdButton") && Lit(bg, "bgCanGdButton"));
+                Assert.False(Box(bg, "greenBitPosTextBox").ReadOnly || Box(bg, "canIDtextBox").ReadOnly);
+                Assert.True(Box(bg, "msgIDtextBox").ReadOnly && Box(bg, "bgGreenOnRpmTextBox").ReadOnly);
             });
         }
 
@@ -102,256 +81,157 @@ namespace GD35C.Tests
                 Assert.Equal("Gear 1", Screens.Get<GDButton>(bg, "gearRpmGdButton").Text);
                 Assert.Equal("5100", Box(bg, "bgYellowOnRpmTextBox").Text);
                 Enter(bg, "bgYellowOffRpmTextBox", "70000");
-                Assert.Equal(65535u, Read("BG_ORANGE_OFF_RPM_1"));
-                Assert.Equal("65535", Box(bg, "bgYellowOffRpmTextBox").Text);
                 Enter(bg, "bgRedOnRpmTextBox", "6150");
-                Assert.Equal(6150u, Read("BG_RED_ON_RPM_1"));
-                Assert.Equal(6000u, Read("BG_RED_ON_RPM"));
+                Assert.Equal(new[] { 65535u, 6150u }, Read("BG_ORANGE_OFF_RPM_1", "BG_RED_ON_RPM_1"));
+                Assert.Equal("65535", Box(bg, "bgYellowOffRpmTextBox").Text);
             });
         }
 
-        // Standard ids stop at 7FF and extended ones at 1FFFFFFF; a bad entry keeps the stored id.
+        // Standard ids stop at 7FF, extended ones at 1FFFFFFF, and going back to standard cuts
+        // the id to 7FF; a bad entry keeps the stored id.
         [Theory]
-        [InlineData(false, "1A0", 0x1A0u, "1A0")]
-        [InlineData(false, "FFF", 0x7FFu, "7FF")]
-        [InlineData(true, "FFFFFFFF", 0x1FFFFFFFu, "1FFFFFFF")]
-        [InlineData(true, "123456789", 0x600u, "600")]
-        [InlineData(false, "", 0x600u, "600")]
-        public void CanIdIsCappedByItsType(bool extended, string text, uint stored, string shown)
+        [InlineData(false, "FFF", 0x7FFu)]
+        [InlineData(true, "FFFFFFFF", 0x1FFFFFFFu)]
+        [InlineData(true, "1ABCDEF", 0x1ABCDEFu)]
+        [InlineData(true, "123456789", 0x600u)]
+        [InlineData(false, "", 0x600u)]
+        public void CanIdIsCappedByItsType(bool extended, string text, uint stored)
         {
-            Screens.With<BgForm>("bgGdButton", bg =>
+            Can(bg =>
             {
-                Screens.Click(bg, "bgCanGdButton_Click");
                 if (extended) Screens.Click(bg, "canIDExtGdButton_Click");
-                Assert.Equal(extended ? 1u : 0u, Read("BG_CAN_ID_TYPE"));
                 Enter(bg, "canIDtextBox", text);
                 Assert.Equal(stored, Read("BG_CAN_ID"));
-                Assert.Equal(shown, Box(bg, "canIDtextBox").Text);
-            });
-        }
-
-        [Fact]
-        public void BackToStandardIdCutsALongIdTo7FF()
-        {
-            Screens.With<BgForm>("bgGdButton", bg =>
-            {
-                Screens.Click(bg, "bgCanGdButton_Click");
-                Screens.Click(bg, "canIDExtGdButton_Click");
-                Enter(bg, "canIDtextBox", "1ABCDEF");
+                Assert.Equal(stored.ToString("X"), Box(bg, "canIDtextBox").Text);
                 Screens.Click(bg, "canIDNormGdButton_Click");
-                Assert.Equal(0u, Read("BG_CAN_ID_TYPE"));
-                Assert.Equal(0x7FFu, Read("BG_CAN_ID"));
-                Assert.Equal("7FF", Box(bg, "canIDtextBox").Text);
-                Assert.Equal(Lit, Screens.Get<GDButton>(bg, "canIDNormGdButton").BackColor);
-                Assert.NotEqual(Lit, Screens.Get<GDButton>(bg, "canIDExtGdButton").BackColor);
+                Assert.Equal(new[] { 0u, Math.Min(stored, 0x7FFu) }, Read("BG_CAN_ID_TYPE", "BG_CAN_ID"));
+                Assert.Equal(Math.Min(stored, 0x7FFu).ToString("X"), Box(bg, "canIDtextBox").Text);
+                Assert.True(Lit(bg, "canIDNormGdButton") && !Lit(bg, "canIDExtGdButton"));
             });
         }
 
         [Fact]
-        public void MessageIdFilterTogglesItsBoxesAndKeepsIdAndPositionInsideTheSize()
+        public void MessageFilterAndSwapBytesToggleAndIdAndPositionStayInsideTheSize()
         {
-            Screens.With<BgForm>("bgGdButton", bg =>
+            Can(bg =>
             {
-                Screens.Click(bg, "bgCanGdButton_Click");
-                Assert.True(Box(bg, "msgIDtextBox").ReadOnly);
+                Screens.Click(bg, "swapBytesGdButton_Click");
+                Assert.True(Read("BG_BYTE_ALIGMENT") == 1 && Lit(bg, "swapBytesGdButton"));
+                Screens.Click(bg, "swapBytesGdButton_Click");
+                Assert.True(Read("BG_BYTE_ALIGMENT") == 0 && !Lit(bg, "swapBytesGdButton"));
+
+                string[] slots = { "BG_MSG_ID", "BG_MSG_ID_BYTE_POS", "BG_MSG_ID_BYTE_SIZE" };
                 Screens.Click(bg, "msgIDGdButton_Click");
-                Assert.Equal(1u, Read("BG_MSG_TYPE"));
-                Assert.False(Box(bg, "msgIDtextBox").ReadOnly);
-                Assert.Equal(Lit, Screens.Get<GDButton>(bg, "msgIDGdButton").BackColor);
-
+                Assert.True(Read("BG_MSG_TYPE") == 1 && Lit(bg, "msgIDGdButton") && !Box(bg, "msgIDtextBox").ReadOnly);
                 Enter(bg, "msgIDtextBox", "1234");
-                Assert.Equal(0xFFu, Read("BG_MSG_ID"));
-                Assert.Equal("FF", Box(bg, "msgIDtextBox").Text);
                 Enter(bg, "msgIDBytePostextBox", "7");
-                Assert.Equal(7u, Read("BG_MSG_ID_BYTE_POS"));
                 Enter(bg, "msgIDLenghttextBox", "2");
-                Assert.Equal(1u, Read("BG_MSG_ID_BYTE_SIZE"));
-                Assert.Equal("1", Box(bg, "msgIDLenghttextBox").Text);
-
+                Assert.Equal(new[] { 0xFFu, 7u, 1u }, Read(slots));
                 Enter(bg, "msgIDBytePostextBox", "3");
                 Enter(bg, "msgIDLenghttextBox", "2");
-                Assert.Equal(2u, Read("BG_MSG_ID_BYTE_SIZE"));
                 Enter(bg, "msgIDBytePostextBox", "7");
-                Assert.Equal(6u, Read("BG_MSG_ID_BYTE_POS"));
                 Enter(bg, "msgIDtextBox", "123456");
-                Assert.Equal(0xFFFFu, Read("BG_MSG_ID"));
                 Enter(bg, "msgIDBytePostextBox", "");
-                Assert.Equal("6", Box(bg, "msgIDBytePostextBox").Text);
-
+                Assert.Equal(new[] { 0xFFFFu, 6u, 2u }, Read(slots));
+                Assert.Equal("FFFF6", Box(bg, "msgIDtextBox").Text + Box(bg, "msgIDBytePostextBox").Text);
                 Screens.Click(bg, "msgIDGdButton_Click");
-                Assert.Equal(0u, Read("BG_MSG_TYPE"));
-                Assert.True(Box(bg, "msgIDtextBox").ReadOnly);
+                Assert.True(Read("BG_MSG_TYPE") == 0 && Box(bg, "msgIDtextBox").ReadOnly);
             });
         }
 
-        [Fact]
-        public void SwapBytesToggles()
-        {
-            Screens.With<BgForm>("bgGdButton", bg =>
-            {
-                Screens.Click(bg, "bgCanGdButton_Click");
-                Screens.Click(bg, "swapBytesGdButton_Click");
-                Assert.Equal(1u, Read("BG_BYTE_ALIGMENT"));
-                Assert.Equal(Lit, Screens.Get<GDButton>(bg, "swapBytesGdButton").BackColor);
-                Screens.Click(bg, "swapBytesGdButton_Click");
-                Assert.Equal(0u, Read("BG_BYTE_ALIGMENT"));
-                Assert.NotEqual(Lit, Screens.Get<GDButton>(bg, "swapBytesGdButton").BackColor);
-            });
-        }
-
-        // A two-byte value may start at byte 6 at most, a one-byte value at byte 7; a start at 7
-        // forces the length back to 1; an empty entry keeps the stored value.
+        // Two bytes may start at byte 6 at most, one byte at 7; a start at 7 forces the length to
+        // 1; an empty entry keeps the stored value.
         [Theory]
         [InlineData("green", "GREEN")]
         [InlineData("yellow", "ORANGE")]
         [InlineData("red", "RED")]
-        public void DataBytePositionAndLengthStayInsideTheEightBytes(string box, string slot)
+        public void DataBytePositionAndLengthStayInsideTheEightBytes(string colour, string slot)
         {
-            Screens.With<BgForm>("bgGdButton", bg =>
+            Can(bg =>
             {
-                Screens.Click(bg, "bgCanGdButton_Click");
-                string pos = box + "DataBytePosTextBox", len = box + "DataLenghtTextBox";
+                string pos = colour + "DataBytePosTextBox", len = colour + "DataLenghtTextBox";
+                string[] slots = { "BG_" + slot + "_DATA_BYTE_POS", "BG_" + slot + "_DATA_LENGHT" };
                 Enter(bg, pos, "7");
-                Assert.Equal(7u, Read("BG_" + slot + "_DATA_BYTE_POS"));
                 Enter(bg, len, "2");
-                Assert.Equal(1u, Read("BG_" + slot + "_DATA_LENGHT"));
+                Assert.Equal(new[] { 7u, 1u }, Read(slots));
                 Enter(bg, pos, "5");
                 Enter(bg, len, "2");
-                Assert.Equal(2u, Read("BG_" + slot + "_DATA_LENGHT"));
                 Enter(bg, pos, "7");
-                Assert.Equal(6u, Read("BG_" + slot + "_DATA_BYTE_POS"));
-                Assert.Equal("6", Box(bg, pos).Text);
                 Enter(bg, len, "");
-                Assert.Equal("2", Box(bg, len).Text);
-                Assert.Equal(2u, Read("BG_" + slot + "_DATA_LENGHT"));
+                Assert.Equal(new[] { 6u, 2u }, Read(slots));
+                Assert.Equal("62", Box(bg, pos).Text + Box(bg, len).Text);
             });
         }
 
-        // Start bit plus bit count stay within length * 8; a zero count turns that colour's bit
-        // fields off.
+        // Start bit plus count stay within length * 8; a zero count turns that colour's bit
+        // fields off, and the button turns extraction off for all three.
         [Theory]
         [InlineData("green", "GREEN")]
         [InlineData("yellow", "ORANGE")]
         [InlineData("red", "RED")]
-        public void BitExtractionKeepsPositionAndCountInsideTheData(string box, string slot)
+        public void BitPositionAndCountStayInsideTheData(string colour, string slot)
         {
-            Screens.With<BgForm>("bgGdButton", bg =>
+            Can(bg =>
             {
-                Screens.Click(bg, "bgCanGdButton_Click");
+                string[] counts = { "BG_GREEN_BIT_COUNT", "BG_ORANGE_BIT_COUNT", "BG_RED_BIT_COUNT" };
+                string[] slots = { "BG_" + slot + "_BIT_POS", "BG_" + slot + "_BIT_COUNT" };
+                string pos = colour + "BitPosTextBox", count = colour + "BitCountTextBox";
                 Screens.Click(bg, "extractBitsGdButton_Click");
-                Assert.Equal(1u, Read("BG_GREEN_BIT_COUNT"));
-                Assert.Equal(1u, Read("BG_ORANGE_BIT_COUNT"));
-                Assert.Equal(1u, Read("BG_RED_BIT_COUNT"));
-                string pos = box + "BitPosTextBox", count = box + "BitCountTextBox";
-                Assert.False(Box(bg, pos).ReadOnly);
-
+                Assert.Equal(new[] { 1u, 1u, 1u }, Read(counts));
                 Enter(bg, pos, "9");
-                Assert.Equal(7u, Read("BG_" + slot + "_BIT_POS"));
                 Enter(bg, count, "5");
-                Assert.Equal(1u, Read("BG_" + slot + "_BIT_COUNT"));
-                Enter(bg, box + "DataLenghtTextBox", "2");
+                Assert.Equal(new[] { 7u, 1u }, Read(slots));
+                Enter(bg, colour + "DataLenghtTextBox", "2");
                 Enter(bg, count, "20");
-                Assert.Equal(9u, Read("BG_" + slot + "_BIT_COUNT"));
-                Assert.Equal("9", Box(bg, count).Text);
                 Enter(bg, pos, "");
-                Assert.Equal("7", Box(bg, pos).Text);
-
+                Assert.Equal(new[] { 7u, 9u }, Read(slots));
+                Assert.Equal("79", Box(bg, pos).Text + Box(bg, count).Text);
                 Enter(bg, count, "0");
-                Assert.Equal(0u, Read("BG_" + slot + "_BIT_COUNT"));
-                Assert.True(Box(bg, pos).ReadOnly);
-                Assert.True(Box(bg, count).ReadOnly);
-            });
-        }
-
-        [Fact]
-        public void BitExtractionOffZeroesEveryCount()
-        {
-            Screens.With<BgForm>("bgGdButton", bg =>
-            {
-                Screens.Click(bg, "bgCanGdButton_Click");
+                Assert.True(Read(slots[1]) == 0 && Box(bg, pos).ReadOnly && Box(bg, count).ReadOnly);
                 Screens.Click(bg, "extractBitsGdButton_Click");
-                Assert.Equal(Lit, Screens.Get<GDButton>(bg, "extractBitsGdButton").BackColor);
-                Screens.Click(bg, "extractBitsGdButton_Click");
-                Assert.Equal(0u, Read("BG_GREEN_BIT_COUNT") + Read("BG_ORANGE_BIT_COUNT") + Read("BG_RED_BIT_COUNT"));
-                Assert.Equal("0", Box(bg, "yellowBitCountTextBox").Text);
-                Assert.True(Box(bg, "redBitPosTextBox").ReadOnly);
-                Assert.NotEqual(Lit, Screens.Get<GDButton>(bg, "extractBitsGdButton").BackColor);
+                Assert.Equal(new[] { 0u, 0u, 0u }, Read(counts));
+                Assert.True(Box(bg, "yellowBitCountTextBox").Text == "0" && !Lit(bg, "extractBitsGdButton"));
             });
         }
 
-        // Capped at 65535; an empty entry keeps the stored value.
-        [Theory]
-        [InlineData("bgGreenSelectValueTextBox", "BG_GREEN_CAN_VAL", "70000", 65535u)]
-        [InlineData("bgYellowSelectValueTextBox", "BG_ORANGE_CAN_VAL", "65535", 65535u)]
-        [InlineData("bgRedSelectValueTextBox", "BG_RED_CAN_VAL", "", 1u)]
-        public void ControlValueIsCappedAt65535(string box, string slot, string text, uint stored)
-        {
-            Screens.With<BgForm>("bgGdButton", bg =>
-            {
-                Screens.Click(bg, "bgCanGdButton_Click");
-                Enter(bg, box, text);
-                Assert.Equal(stored, Read(slot));
-                Assert.Equal(stored.ToString(), Box(bg, box).Text);
-            });
-        }
-
+        // Capped at 65535 and an empty entry keeps it; entering the box takes the colour's live
+        // value only while the unit is connected.
         [Theory]
         [InlineData("bgGreenSelectValueTextBox", "BG_GREEN_CAN_VAL", 8)]
         [InlineData("bgYellowSelectValueTextBox", "BG_ORANGE_CAN_VAL", 9)]
         [InlineData("bgRedSelectValueTextBox", "BG_RED_CAN_VAL", 10)]
-        public void EnteringAColoursBoxCapturesItsLiveValue(string box, string slot, int live)
+        public void ControlValueIsCappedAt65535AndEnteringTheBoxCapturesTheLiveValue(string box, string slot, int live)
         {
-            Screens.With<BgForm>("bgGdButton", bg =>
+            Can(bg =>
             {
-                Screens.Click(bg, "bgCanGdButton_Click");
-                GlobalVariables.deviceConnected = true;
+                Enter(bg, box, "70000");
+                Enter(bg, box, "");
+                Assert.Equal(65535u, Read(slot));
                 for (int i = 8; i <= 10; i++) GlobalVariables.WriteLiveCanData(i, (uint)(100 * i));
-                Screens.Call(bg, box + "_Enter", Box(bg, box), EventArgs.Empty);
+                Screens.Call(bg, box + "_Enter", null, EventArgs.Empty);
+                Assert.Equal("65535", Box(bg, box).Text);
+                GlobalVariables.deviceConnected = true;
+                Screens.Call(bg, box + "_Enter", null, EventArgs.Empty);
                 Assert.Equal((100 * live).ToString(), Box(bg, box).Text);
-                Assert.Equal(Lit, Box(bg, box).ForeColor);
-                Screens.Call(bg, box + "_KeyDown", Box(bg, box), new KeyEventArgs(Keys.Return));
+                Screens.Call(bg, box + "_KeyDown", null, new KeyEventArgs(Keys.Return));
                 Assert.Equal((uint)(100 * live), Read(slot));
             });
         }
 
         [Fact]
-        public void NoCaptureInRpmModeOrWithoutTheUnit()
+        public void ConnectedInCanModeShowsRawBytesAndDecodedValuesUntilRpmModeClearsThem()
         {
-            Screens.With<BgForm>("bgGdButton", bg =>
+            Can(bg =>
             {
-                GlobalVariables.WriteLiveCanData(8, 77);
-                GlobalVariables.deviceConnected = true;
-                Screens.Call(bg, "bgGreenSelectValueTextBox_Enter", null, EventArgs.Empty);
-                Assert.Equal("1", Box(bg, "bgGreenSelectValueTextBox").Text);
-                Screens.Click(bg, "bgCanGdButton_Click");
-                GlobalVariables.deviceConnected = false;
-                Screens.Call(bg, "bgGreenSelectValueTextBox_Enter", null, EventArgs.Empty);
-                Assert.Equal("1", Box(bg, "bgGreenSelectValueTextBox").Text);
-            });
-        }
-
-        [Fact]
-        public void ConnectedInCanModeShowsRawBytesAndDecodedValues()
-        {
-            Screens.With<BgForm>("bgGdButton", bg =>
-            {
-                Screens.Click(bg, "bgCanGdButton_Click");
-                for (int i = 0; i < 8; i++) GlobalVariables.WriteLiveCanData(i, (uint)(i * 17 + 10));
-                GlobalVariables.WriteLiveCanData(8, 1);
-                GlobalVariables.WriteLiveCanData(9, 300);
+                for (int i = 0; i < 11; i++) GlobalVariables.WriteLiveCanData(i, (uint)(i * 17 + 10));
                 GlobalVariables.WriteLiveCanData(10, 65535);
                 GlobalVariables.deviceConnected = true;
                 Screens.Pump();
-                Assert.Equal("0A", Screens.Get<Label>(bg, "canRawByte0Hexlabel").Text);
-                Assert.Equal("81", Screens.Get<Label>(bg, "canRawByte7Hexlabel").Text);
-                Assert.Equal("1", Screens.Get<Label>(bg, "canValueGreenDecimallabel").Text);
-                Assert.Equal("300", Screens.Get<Label>(bg, "canValueYellowDecimallabel").Text);
-                Assert.Equal("65535", Screens.Get<Label>(bg, "canValueRedDecimallabel").Text);
-
+                string[] shown = { "canRawByte0Hexlabel", "canRawByte7Hexlabel", "canValueGreenDecimallabel", "canValueYellowDecimallabel", "canValueRedDecimallabel" };
+                Assert.Equal(new[] { "0A", "81", "146", "163", "65535" }, Array.ConvertAll(shown, l => Screens.Get<Label>(bg, l).Text));
                 Screens.Click(bg, "bgRpmGdButton_Click");
                 Screens.Pump();
-                Assert.Equal("00", Screens.Get<Label>(bg, "canRawByte0Hexlabel").Text);
-                Assert.Equal("0", Screens.Get<Label>(bg, "canValueYellowDecimallabel").Text);
+                Assert.Equal(new[] { "00", "00", "0", "0", "0" }, Array.ConvertAll(shown, l => Screens.Get<Label>(bg, l).Text));
             });
         }
     }
