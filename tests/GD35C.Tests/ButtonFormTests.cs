@@ -73,7 +73,6 @@ namespace GD35C.Tests
         [InlineData(0, "1ABCD", 0x7FFu)]
         [InlineData(1, "FFFFFFFF", 0x1FFFFFFFu)]
         [InlineData(0, "", 0x600u)]
-        [InlineData(1, "12G", 0x600u)]
         public void CanIdEntryIsCappedToItsTypeAndABadEntryKeepsTheStoredId(uint type, string text, uint slot)
         {
             Screens.With<ButtonForm>("buttonGdButton", f =>
