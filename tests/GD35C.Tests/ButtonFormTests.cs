@@ -97,9 +97,13 @@ namespace GD35C.Tests
                 Assert.Equal(1u, Slot(GlobalVariables.BUTTON_MSG_TYPE));
                 Assert.True(IsLit(f, "msgIDGdButton"));
                 Enter(f, "msgIDLenghttextBox", size);
+                Assert.Equal(size == "1" ? 2 : 4, Box(f, "msgIDtextBox").MaxLength);
                 Enter(f, "msgIDtextBox", id);
                 Assert.Equal(slot, Slot(GlobalVariables.BUTTON_MSG_ID));
                 Assert.Equal(slot.ToString("X"), Box(f, "msgIDtextBox").Text);
+                Enter(f, "msgIDLenghttextBox", "1"); // a narrower size caps the stored ID again
+                Assert.Equal(Math.Min(slot, 0xFFu), Slot(GlobalVariables.BUTTON_MSG_ID));
+                Assert.Equal(Math.Min(slot, 0xFFu).ToString("X"), Box(f, "msgIDtextBox").Text);
                 Screens.Click(f, "msgIDGdButton_Click");
                 Assert.Equal(0u, Slot(GlobalVariables.BUTTON_MSG_TYPE));
                 Assert.True(Box(f, "msgIDtextBox").ReadOnly);

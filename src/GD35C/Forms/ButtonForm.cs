@@ -781,6 +781,20 @@ namespace GD35C.Forms
                 }
 
                 msgIDLenghttextBox.Text = GlobalVariables.ReadVarConfig(GlobalVariables.BUTTON_MSG_ID_BYTE_SIZE).ToString();
+
+                if (GlobalVariables.ReadVarConfig(GlobalVariables.BUTTON_MSG_ID_BYTE_SIZE) == (int)EButtonMsgIDByteSize.e_Id_8_Bit)
+                {
+                    msgIDtextBox.MaxLength = 2;
+                    if (GlobalVariables.ReadVarConfig(GlobalVariables.BUTTON_MSG_ID) > 0xFF)
+                    {
+                        GlobalVariables.WriteVarConfig(GlobalVariables.BUTTON_MSG_ID, 0xFF);
+                        msgIDtextBox.Text = GlobalVariables.ReadVarConfig(GlobalVariables.BUTTON_MSG_ID).ToString("X");
+                    }
+                }
+                else
+                {
+                    msgIDtextBox.MaxLength = 4;
+                }
             }
             catch
             {
