@@ -1170,13 +1170,13 @@ namespace BRAVIVEX.Forms
         /// <summary>
         /// ConvertMsgIdToData
         /// </summary>
-        /// <param name="canIdText"></param>
+        /// <param name="msgIdText"></param>
         /// <returns></returns>
-        private uint ConvertMsgIdToData(string canIdText)
+        private uint ConvertMsgIdToData(string msgIdText)
         {
             try
             {
-                uint value = uint.Parse(canIdText, System.Globalization.NumberStyles.HexNumber);
+                uint value = uint.Parse(msgIdText, System.Globalization.NumberStyles.HexNumber);
 
                 // The message ID is clamped to what its byte size can hold: 0xFF for 1 byte and
                 // 0xFFFF for 2 bytes. Other sizes pass the value through unchanged.

@@ -442,20 +442,20 @@ namespace GD35C.Forms
         /// other size the parsed value passes through unclamped. Parse failure returns the stored
         /// BG_MSG_ID.
         /// </summary>
-        private uint ConvertMsgIdToData(string canIdText)
+        private uint ConvertMsgIdToData(string msgIdText)
         {
             try
             {
-                uint canIdFixed = System.UInt32.Parse(canIdText, NumberStyles.HexNumber);
-                if ((GlobalVariables.ReadVarConfig(GlobalVariables.BG_MSG_ID_BYTE_SIZE) == 1) && ((canIdFixed) >= 0xFF))
+                uint msgId = System.UInt32.Parse(msgIdText, NumberStyles.HexNumber);
+                if ((GlobalVariables.ReadVarConfig(GlobalVariables.BG_MSG_ID_BYTE_SIZE) == 1) && ((msgId) >= 0xFF))
                 {
-                    canIdFixed = 0xFF;
+                    msgId = 0xFF;
                 }
-                if ((GlobalVariables.ReadVarConfig(GlobalVariables.BG_MSG_ID_BYTE_SIZE) == 2) && ((canIdFixed) >= 0xFFFF))
+                if ((GlobalVariables.ReadVarConfig(GlobalVariables.BG_MSG_ID_BYTE_SIZE) == 2) && ((msgId) >= 0xFFFF))
                 {
-                    canIdFixed = 0xFFFF;
+                    msgId = 0xFFFF;
                 }
-                return canIdFixed;
+                return msgId;
             }
             catch
             {

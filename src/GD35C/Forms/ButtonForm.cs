@@ -650,21 +650,21 @@ namespace GD35C.Forms
         /// Parses hex input and limits it to 0xFF for an 8-bit message ID or 0xFFFF for a 16-bit
         /// one. If parsing fails, the stored message ID is returned.
         /// </summary>
-        private UInt32 ConvertMsgIdToData(string canIdText)
+        private UInt32 ConvertMsgIdToData(string msgIdText)
         {
             try
             {
-                UInt32 canId = UInt32.Parse(canIdText, System.Globalization.NumberStyles.HexNumber);
+                UInt32 msgId = UInt32.Parse(msgIdText, System.Globalization.NumberStyles.HexNumber);
                 if (GlobalVariables.ReadVarConfig(GlobalVariables.BUTTON_MSG_ID_BYTE_SIZE) == (int)EButtonMsgIDByteSize.e_Id_8_Bit)
                 {
-                    if (canId >= 0xFF) { canId = 0xFF; }
+                    if (msgId >= 0xFF) { msgId = 0xFF; }
                 }
                 if (GlobalVariables.ReadVarConfig(GlobalVariables.BUTTON_MSG_ID_BYTE_SIZE) == (int)EButtonMsgIDByteSize.e_Id_16_Bit)
                 {
-                    if (canId >= 0xFFFF) { canId = 0xFFFF; }
+                    if (msgId >= 0xFFFF) { msgId = 0xFFFF; }
                 }
 
-                return canId;
+                return msgId;
             }
             catch
             {

@@ -177,11 +177,11 @@ namespace GD35C.Forms
             }
         }
 
-        private uint ConvertMsgIdToData(string canIdText)
+        private uint ConvertMsgIdToData(string msgIdText)
         {
             try
             {
-                uint input = uint.Parse(canIdText, System.Globalization.NumberStyles.HexNumber);
+                uint input = uint.Parse(msgIdText, System.Globalization.NumberStyles.HexNumber);
                 // A one-byte message ID is limited to 0xFF and a two-byte one to 0xFFFF. Example:
                 // size 1 and input 0x1A3 give 0xFF.
                 if (GlobalVariables.ReadVarConfig(GlobalVariables.GEAR_MSG_ID_BYTE_SIZE) == 1 && input >= 0xFF)

@@ -513,11 +513,11 @@ namespace GD35C.Forms {
         /// size of 2 caps it at 0xFFFF, so "1234" with size 1 is stored as 0xFF. Other sizes leave
         /// the value unclamped.
         /// </summary>
-        private uint ConvertMsgIdToData(string canIdText)
+        private uint ConvertMsgIdToData(string msgIdText)
         {
             try
             {
-                uint msgIDdata = uint.Parse(canIdText,System.Globalization.NumberStyles.HexNumber);
+                uint msgIDdata = uint.Parse(msgIdText,System.Globalization.NumberStyles.HexNumber);
 
                 if(GlobalVariables.ReadVarConfig(GlobalVariables.SLM_MSG_ID_BYTE_SIZE) == 1)
                 {

@@ -782,11 +782,11 @@ namespace GD35C.Forms
             }
         }
 
-        private UInt32 ConvertMsgIdToData(string canIdText)
+        private UInt32 ConvertMsgIdToData(string msgIdText)
         {
             try
             {
-                UInt32 msgIdValue = UInt32.Parse(canIdText, NumberStyles.HexNumber);
+                UInt32 msgIdValue = UInt32.Parse(msgIdText, NumberStyles.HexNumber);
                 // The message ID is capped to fit the configured length: 255 for one byte, 65535
                 // for two. Any other stored length leaves the parsed value uncapped.
                 if (GlobalVariables.ReadVarConfig(GlobalVariables.RPM_MSG_ID_BYTE_SIZE) == 1 && msgIdValue >= 255)
